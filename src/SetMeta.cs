@@ -5,7 +5,7 @@ namespace HutongGames.PlayMaker.Actions
 	[ActionCategory("Everyplay"), Tooltip("Adds a single metadata item to the video with the given key, and the given value")]
 	public class SetMeta : FsmStateAction
 	{
-		[RequiredField, UIHint(UIHint.Variable), Tooltip("The metadata value")]
+		[RequiredField, UIHint(UIHint.Variable), Tooltip("The metadata key")]
 		public FsmString key;
 
 		[RequiredField, UIHint(UIHint.Variable), Tooltip("The metadata value")]

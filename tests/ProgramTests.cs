@@ -1,0 +1,21 @@
+using System;
+using System.IO;
+using Xunit;
+
+public class ProgramTests
+{
+	[Fact]
+	public void RunsTheFourActions()
+	{
+		StringWriter output = new StringWriter();
+		Console.SetOut(output);
+		Program.Main(new[] { "true", "false", "True", "level" });
+		Assert.Equal("paused: True, recording supported: False, ready: True, metadata: level", output.ToString().Trim());
+	}
+
+	[Fact]
+	public void ReadyThatIsNoBooleanThrows()
+	{
+		Assert.Throws<FormatException>(() => Program.Main(new[] { "true", "false", "yes", "level" }));
+	}
+}
