@@ -1,7 +1,6 @@
 using System;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;
-using UnityEngine;
 
 // Does PlayMaker's part: enters a state that runs the four actions, as the host would.
 public static class Program
@@ -10,7 +9,7 @@ public static class Program
 	{
 		Everyplay.paused = bool.Parse(args[0]);
 		Everyplay.recordingSupported = bool.Parse(args[1]);
-		PlayerPrefs.SetString("readyForRecording", args[2]);
+		Everyplay.readyForRecording = bool.Parse(args[2]);
 		IsPaused isPaused = new IsPaused { isPaused = new FsmBool() };
 		IsRecordingSupported isRecordingSupported = new IsRecordingSupported { canRecord = new FsmBool() };
 		IsReadyForRecording isReadyForRecording = new IsReadyForRecording { readyForRecording = new FsmBool() };

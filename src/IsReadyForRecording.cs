@@ -11,9 +11,7 @@ namespace HutongGames.PlayMaker.Actions
 
 		public override void OnEnter()
 		{
-			// Reads a string saved in PlayerPrefs rather than asking Everyplay; it must parse as a
-			// boolean.
-			this.readyForRecording.Value = bool.Parse(PlayerPrefs.GetString("readyForRecording"));
+			this.readyForRecording.Value = Everyplay.IsReadyForRecording();
 			base.Finish();
 		}
 	}

@@ -5,6 +5,7 @@ public static class Everyplay
 {
 	public static bool paused;
 	public static bool recordingSupported;
+	public static bool readyForRecording;
 	public static Dictionary<string, object> metadata = new Dictionary<string, object>();
 
 	public static bool IsPaused()
@@ -15,6 +16,11 @@ public static class Everyplay
 	public static bool IsRecordingSupported()
 	{
 		return recordingSupported;
+	}
+
+	public static bool IsReadyForRecording()
+	{
+		return readyForRecording;
 	}
 
 	public static void SetMetadata(string key, object value)

@@ -12,10 +12,4 @@ public class ProgramTests
 		Program.Main(new[] { "true", "false", "True", "level" });
 		Assert.Equal("paused: True, recording supported: False, ready: True, metadata: level", output.ToString().Trim());
 	}
-
-	[Fact]
-	public void ReadyThatIsNoBooleanThrows()
-	{
-		Assert.Throws<FormatException>(() => Program.Main(new[] { "true", "false", "yes", "level" }));
-	}
 }
